@@ -1,0 +1,18 @@
+namespace Project290.Games.Arsenal_Elements.Menus
+{
+    using EvneTra.GUI;
+    using EvneTra.World;
+    using Microsoft.Xna.Framework;
+    using Microsoft.Xna.Framework.Graphics;
+    using Project290.Games.Arsenal_Elements.GameObjects;
+    using Project290.Menus;
+    using Project290.Physics.Common;
+
+    /// <summary>
+    /// Research menu that keeps its own outline as a Vertices shape.
+    /// </summary>
+    class ResearchMenu : Menu
+    {
+        private Vertices menu;
+    }
+}
