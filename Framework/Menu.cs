@@ -1,0 +1,9 @@
+namespace Project290.Menus
+{
+    /// <summary>
+    /// Base class of the game's menus.
+    /// </summary>
+    public class Menu
+    {
+    }
+}
