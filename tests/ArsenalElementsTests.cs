@@ -46,12 +46,12 @@ namespace ArsenalElements.Tests
         public void ElectricTowersKeepTheirOwnManager()
         {
             var manager = new PickupManager();
-            var electric2 = new Electric2 { mageoutput = manager };
-            var electric3 = new Electric3 { mageoutput = manager };
+            var electric2 = new Electric2 { pickupManager = manager };
+            var electric3 = new Electric3 { pickupManager = manager };
             Assert.IsAssignableFrom<Tower>(electric2);
             Assert.IsAssignableFrom<Tower>(electric3);
-            Assert.Same(manager, electric2.mageoutput);
-            Assert.Same(manager, electric3.mageoutput);
+            Assert.Same(manager, electric2.pickupManager);
+            Assert.Same(manager, electric3.pickupManager);
         }
 
         [Fact]

@@ -16,6 +16,6 @@ namespace Project290.Games.Arsenal_Elements.GameObjects
         /// <summary>
         /// Declared separately here and in Electric3, so each tower type keeps its own field.
         /// </summary>
-        public PickupManager mageoutput;
+        public PickupManager pickupManager;
     }
 }

@@ -13,6 +13,6 @@ namespace Project290.Games.Arsenal_Elements.GameObjects
     /// </summary>
     class Electric3 : Tower
     {
-        public PickupManager mageoutput;
+        public PickupManager pickupManager;
     }
 }
