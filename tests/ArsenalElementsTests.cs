@@ -69,10 +69,10 @@ namespace ArsenalElements.Tests
         {
             public TestProjectile(PickupManager manager)
             {
-                mptyPriorityQueueError = manager;
+                pickupManager = manager;
             }
 
-            public PickupManager Manager => mptyPriorityQueueError;
+            public PickupManager Manager => pickupManager;
         }
     }
 }

@@ -12,6 +12,6 @@ namespace Project290.Games.Arsenal_Elements.GameObjects
     /// </summary>
     public class Projectile : LevelObject
     {
-        protected PickupManager mptyPriorityQueueError;
+        protected PickupManager pickupManager;
     }
 }
