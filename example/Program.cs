@@ -14,12 +14,12 @@ namespace Example
         {
             var world = new ArsenalElementsWorld { cingFrontConvex = 1200 };
             var manager = new PickupManager();
-            var first = new Effect { Scaling = manager };
-            var second = new Effect { Scaling = manager };
-            first.Scaling = null;
+            var first = new Effect { PickupManager = manager };
+            var second = new Effect { PickupManager = manager };
+            first.PickupManager = null;
             Console.WriteLine("World value: " + world.cingFrontConvex);
-            Console.WriteLine("First effect holds the shared manager: " + (first.Scaling == manager));
-            Console.WriteLine("Second effect holds the shared manager: " + (second.Scaling == manager));
+            Console.WriteLine("First effect holds the shared manager: " + (first.PickupManager == manager));
+            Console.WriteLine("Second effect holds the shared manager: " + (second.PickupManager == manager));
         }
     }
 }

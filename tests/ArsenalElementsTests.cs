@@ -25,12 +25,12 @@ namespace ArsenalElements.Tests
         public void EffectsShareManagerAndClearOnlyTheirOwn()
         {
             var manager = new PickupManager();
-            var first = new Effect { Scaling = manager };
-            var second = new Effect { Scaling = manager };
-            Assert.Same(first.Scaling, second.Scaling);
-            first.Scaling = null;
-            Assert.Null(first.Scaling);
-            Assert.Same(manager, second.Scaling);
+            var first = new Effect { PickupManager = manager };
+            var second = new Effect { PickupManager = manager };
+            Assert.Same(first.PickupManager, second.PickupManager);
+            first.PickupManager = null;
+            Assert.Null(first.PickupManager);
+            Assert.Same(manager, second.PickupManager);
         }
 
         [Fact]

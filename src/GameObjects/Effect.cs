@@ -16,6 +16,6 @@ namespace Project290.Games.Arsenal_Elements.GameObjects
         /// <summary>
         /// Public, so any caller can replace or clear this reference.
         /// </summary>
-        public PickupManager Scaling;
+        public PickupManager PickupManager;
     }
 }
